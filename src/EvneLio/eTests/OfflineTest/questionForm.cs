@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using System.Configuration;
 using System.Resources;
 using System.Reflection;
+using Properties = cyveLix.Properties;
 
 namespace EvneLio.eTests.OfflineTest
 {
