@@ -120,9 +120,10 @@ namespace cyveLix.Tests
         }
 
         /// <summary>
-        /// Runs action and answers the message box that it shows; returns whether one was shown.
+        /// Runs action and answers the message box that it shows, once answerWhen holds if given;
+        /// returns whether one was shown.
         /// </summary>
-        public static bool AnswerMessageBox(DialogResult answer, Action action)
+        public static bool AnswerMessageBox(DialogResult answer, Action action, Func<bool> answerWhen = null)
         {
             bool shown = false;
             using (Timer timer = new Timer())
@@ -135,7 +136,7 @@ namespace cyveLix.Tests
                     {
                         box = form.Modal ? form : box;
                     }
-                    if (box != null)
+                    if (box != null && (answerWhen == null || answerWhen()))
                     {
                         shown = true;
                         box.DialogResult = answer;

@@ -62,7 +62,10 @@ namespace cyveLix.Tests
         [Fact]
         public void ReturnsToTheMainWindowAndClosingTheTestClosesTheProgram()
         {
-            mainForm main = Start(LoadShippedData());
+            XmlDocument doc = LoadShippedData();
+            // With no time the test would end at its first tick, were it not left.
+            doc.SelectSingleNode("//typeExam[@PK_TypeExamID=1]/testTime").InnerText = "0";
+            mainForm main = Start(doc);
             Find<Button>(main, "startTestBtn").PerformClick();
             questionForm form = OpenForm<questionForm>();
             form.Location = new Point(40, 30);
@@ -71,6 +74,9 @@ namespace cyveLix.Tests
             Assert.False(form.Visible);
             Assert.True(main.Visible);
             Assert.Equal(new Point(40, 30), main.Location);
+            DateTime end = DateTime.Now.AddSeconds(1);
+            PumpUntil(() => OpenForm<resultForm>() != null || DateTime.Now > end);
+            Assert.Null(OpenForm<resultForm>());
 
             form.Close();
             Assert.True(main.IsDisposed);

@@ -87,9 +87,11 @@ namespace cyveLix.Tests
             Generate(Data(new[] { 1 }, new int[0]), new TypeExam(1, "B"), out errMsg);
             Assert.NotEqual("", errMsg);
 
-            // Two baskets that hold only the same question: the second finds none unused.
-            Generate(Data(new[] { 1 }, new[] { 1 }), new TypeExam(1, "B"), out errMsg);
+            // Two baskets that hold only the same question: the second finds none unused and adds
+            // no repeat of it.
+            List<TestQuestion> test = Generate(Data(new[] { 1 }, new[] { 1 }), new TypeExam(1, "B"), out errMsg);
             Assert.NotEqual("", errMsg);
+            Assert.Single(test);
         }
 
         [Fact]

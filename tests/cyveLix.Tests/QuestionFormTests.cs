@@ -144,5 +144,20 @@ namespace cyveLix.Tests
             Assert.False(form.Visible);
             Assert.True(OpenForm<resultForm>().Visible);
         }
+
+        [Fact]
+        public void EndsTheTestOnceWhenTimeRunsOutWhileTheEndIsAsked()
+        {
+            questionForm form = OpenTest(main, 0);
+
+            AnswerMessageBox(DialogResult.OK, () => PressKey(form, Keys.U), () => OpenForm<resultForm>() != null);
+
+            int resultForms = 0;
+            foreach (Form open in Application.OpenForms)
+            {
+                resultForms += (open is resultForm ? 1 : 0);
+            }
+            Assert.Equal(1, resultForms);
+        }
     }
 }

@@ -59,10 +59,9 @@ namespace EvneLio.eTests.OfflineTest
                     string strQuestionId;
 
                     DateTime dt = DateTime.Now;
-                    // The seed is the sum of the time parts, so different moments with equal sums
-                    // give the same draw. For example, 10 ms plus minute 5 equals 5 ms plus minute
-                    // 10.
-                    int keyRnd = dt.Millisecond + dt.Minute + dt.Month +dt.Year + dt.Day;
+                    // The seed is the low part of the moment's ticks, so tests started at
+                    // different moments get different draws.
+                    int keyRnd = unchecked((int)dt.Ticks);
                     Random rnd = new Random(keyRnd);
 
                     foreach (Basket bb in basketist)
@@ -96,12 +95,13 @@ namespace EvneLio.eTests.OfflineTest
                             }
                         }
 
-                        // After 20 failed draws, errMsg is set but the loop goes on. qid still
-                        // holds the last repeated id, and that question is added again.
+                        // After 20 failed draws, errMsg is set and the loop goes on, but the
+                        // repeated id left in qid is not added again.
                         if (!questionNotFound)
                         {
                             errMsg = "V současné době nejsou k dispozici data pro tento typ testu. " +
                                 "Data budou k dispozici v nejbližší aktualizaci.";
+                            continue;
                         }
 
                         TestQuestion tq = new TestQuestion(doc , qid, bb.Points);

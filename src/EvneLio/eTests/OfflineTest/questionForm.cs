@@ -138,7 +138,7 @@ namespace EvneLio.eTests.OfflineTest
                 }
                 currentQuestionId = questionTestList[0].id;
                 ShowQuestion(currentQuestion, currentQuestionId);
-                nextQuestionLinkLabel.Visible = true;
+                nextQuestionLinkLabel.Visible = (currentQuestion < this.questionCount ? true : false);
             }
         }
 
@@ -427,7 +427,9 @@ namespace EvneLio.eTests.OfflineTest
                                     this.questionImagePanel.Visible = true;
                                     this.questionImagePanel.BringToFront();
                                 }
-                                else
+                                // The "no picture" text is added once, at the last answer, when no
+                                // answer had a picture.
+                                else if (q == testQ.TestQuestionAnswerList.Count - 1)
                                 {
                                     Label noImageFound = new Label();
                                     Font niFFont = new Font("Verdana", (float)24, FontStyle.Bold);
@@ -523,9 +525,11 @@ namespace EvneLio.eTests.OfflineTest
 
         /// <summary>
         /// The form is hidden rather than closed, since closing would also close the main form.
+        /// The test is left for good, so its timer stops and it does not end on its own later.
         /// </summary>
         private void linkMainForm_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            this.testTimer.Enabled = false;
             this.Hide();
             this.mMFRef.Location = this.Location;
             this.mMFRef.Show();
@@ -537,6 +541,11 @@ namespace EvneLio.eTests.OfflineTest
             if (!this.testTimeExpired)
             {
                 mbReturn = MessageBox.Show(rm.GetString("testBrokenQuestion"), rm.GetString("testBrokenQuestionCaption"), MessageBoxButtons.OKCancel);
+                // Time that ran out while the dialog was open has already ended the test.
+                if (this.testTimeExpired)
+                {
+                    return;
+                }
             }
             // The test ends on OK in the dialog, or at once when time has run out. Cancel leaves
             // the test running and the timer untouched.
