@@ -36,35 +36,30 @@ namespace EvneLio.eTests.OfflineTest
                 XmlNode typeExam = doc.SelectSingleNode("//typeExam[@PK_TypeExamID=" + Convert.ToString(exam.id) + "]");
                 if (typeExam != null)
                 {
-                    List<Basket> basketist = new List<Basket>();
+                    List<Basket> basketList = new List<Basket>();
                     List<int> questionIDList = new List<int>();
-                    Basket b;
                     // Baskets are used in document order. Each one adds exactly one question to
                     // the result.
                     foreach (XmlNode n in typeExam.SelectNodes("baskets/basket"))
                     {
-                        b = new Basket(n);
-                        basketist.Add(b);
+                        basketList.Add(new Basket(n));
                     }
 
                     int basketId;
                     XmlNodeList nBasketQuestions;
                     int questionCount;
                     int maxLoopCount;
-                    bool questionNotFound;
-                    int i;
+                    bool questionFound;
                     int randKey;
                     int qid = 0;
-                    XmlNode nQuetion;
+                    XmlNode nQuestion;
                     string strQuestionId;
 
-                    DateTime dt = DateTime.Now;
                     // The seed is the low part of the moment's ticks, so tests started at
                     // different moments get different draws.
-                    int keyRnd = unchecked((int)dt.Ticks);
-                    Random rnd = new Random(keyRnd);
+                    Random rnd = new Random(unchecked((int)DateTime.Now.Ticks));
 
-                    foreach (Basket bb in basketist)
+                    foreach (Basket bb in basketList)
                     {
                         basketId = bb.BasketID;
                         // This searches the whole document by basket id, not only under the chosen
@@ -73,31 +68,31 @@ namespace EvneLio.eTests.OfflineTest
                             Convert.ToString(basketId) + "]/basketQuestionData");
 
                         questionCount = nBasketQuestions.Count;
-                        questionNotFound = false;
+                        questionFound = false;
                         maxLoopCount = 0;
                         qid = 0;
                         // Makes at most 20 random draws to find a question id not yet used by an
                         // earlier basket in this test.
-                        for (; !questionNotFound && maxLoopCount < 20; maxLoopCount++)
+                        for (; !questionFound && maxLoopCount < 20; maxLoopCount++)
                         {
                             // With an empty basket, Next(0) returns 0 and the indexer yields null.
                             // The next line then throws, the catch sets errMsg, and only the
                             // questions built so far are returned.
                             randKey = rnd.Next(questionCount);
-                            nQuetion = nBasketQuestions[randKey];
-                            strQuestionId = nQuetion.SelectSingleNode("PK_QuestionID").InnerText;
+                            nQuestion = nBasketQuestions[randKey];
+                            strQuestionId = nQuestion.SelectSingleNode("PK_QuestionID").InnerText;
                             qid = Convert.ToInt32(strQuestionId);
                             if (!questionIDList.Contains(qid))
                             {
                                 questionIDList.Add(qid);
-                                questionNotFound = true;
+                                questionFound = true;
                                 break;
                             }
                         }
 
                         // After 20 failed draws, errMsg is set and the loop goes on, but the
                         // repeated id left in qid is not added again.
-                        if (!questionNotFound)
+                        if (!questionFound)
                         {
                             errMsg = "V současné době nejsou k dispozici data pro tento typ testu. " +
                                 "Data budou k dispozici v nejbližší aktualizaci.";
