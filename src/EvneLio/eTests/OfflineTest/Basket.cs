@@ -12,14 +12,10 @@ namespace EvneLio.eTests.OfflineTest
         /// </summary>
         public Basket(XmlNode n)
         {
-            string snb = n.SelectSingleNode("PK_BasketID").InnerText;
-            string son = n.SelectSingleNode("orderNumber").InnerText;
-            string spo = n.SelectSingleNode("pointsCount").InnerText;
-
-            basketId = Convert.ToInt32(snb);
-            orderNumber = Convert.ToInt32(son);
+            basketId = Convert.ToInt32(n.SelectSingleNode("PK_BasketID").InnerText);
+            orderNumber = Convert.ToInt32(n.SelectSingleNode("orderNumber").InnerText);
             // Points are carried unchanged to the TestQuestion built for this basket.
-            points = Convert.ToInt32(spo);
+            points = Convert.ToInt32(n.SelectSingleNode("pointsCount").InnerText);
         }
 
         public int BasketID

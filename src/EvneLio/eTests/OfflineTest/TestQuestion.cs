@@ -30,21 +30,20 @@ namespace EvneLio.eTests.OfflineTest
                 id = qid;
 
                 List<TestQuestionAnswer> list = new List<TestQuestionAnswer>();
-                XmlNode n = doc.SelectSingleNode("//question[@PK_QuestionID=" + qid + "]");
                 // The answer order follows the document. An empty answers element gives an empty
                 // list, not null.
-                XmlNodeList nodes = n.SelectNodes("answers/answerData");
-                TestQuestionAnswer TQ;
+                XmlNodeList nodes = nQuestion.SelectNodes("answers/answerData");
+                TestQuestionAnswer answer;
                 foreach (XmlNode nd in nodes)
                 {
-                    TQ = new TestQuestionAnswer();
-                    TQ.answerText = nd.SelectSingleNode("answerText").InnerText;
-                    TQ.answerImageFilename = nd.SelectSingleNode("url").InnerText;
+                    answer = new TestQuestionAnswer();
+                    answer.answerText = nd.SelectSingleNode("answerText").InnerText;
+                    answer.answerImageFilename = nd.SelectSingleNode("url").InnerText;
                     // Only the exact text "1" counts as correct. Values such as "true" or " 1" are
                     // false.
-                    TQ.isCorrect = nd.SelectSingleNode("isCorrect").InnerText == "1";
-                    TQ.questionId = qid;
-                    list.Add(TQ);
+                    answer.isCorrect = nd.SelectSingleNode("isCorrect").InnerText == "1";
+                    answer.questionId = qid;
+                    list.Add(answer);
                 }
                 // The list is assigned only after every answer has parsed. A failure in one answer
                 // leaves this field null.

@@ -14,15 +14,10 @@ namespace EvneLio.eTests.OfflineTest
         /// </summary>
         public TypeExam(XmlNode n)
         {
-            XmlNode nTemp;
-            nTemp = n.SelectSingleNode("PK_TypeExamId");
-            id = Convert.ToInt32(nTemp.InnerText);
-            nTemp = n.SelectSingleNode("PK_ModelTestID");
-            modelId = Convert.ToInt32(nTemp.InnerText);
-            nTemp = n.SelectSingleNode("name");
-            name = nTemp.InnerText;
-            nTemp = n.SelectSingleNode("description");
-            description = nTemp.InnerText;
+            id = Convert.ToInt32(n.SelectSingleNode("PK_TypeExamId").InnerText);
+            modelId = Convert.ToInt32(n.SelectSingleNode("PK_ModelTestID").InnerText);
+            name = n.SelectSingleNode("name").InnerText;
+            description = n.SelectSingleNode("description").InnerText;
             testTime = Convert.ToInt32(n.SelectSingleNode("testTime").InnerText);
             successPercent = Convert.ToInt32(n.SelectSingleNode("successPercent").InnerText);
         }
