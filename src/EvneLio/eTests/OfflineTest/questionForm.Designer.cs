@@ -51,7 +51,7 @@ namespace EvneLio.eTests.OfflineTest
             this.timerTextLbl = new System.Windows.Forms.Label();
             this.timerOrangePanel = new System.Windows.Forms.Panel();
             this.testTimer = new System.Windows.Forms.Timer(this.components);
-            this.keyboradCtrlInfoPanel = new System.Windows.Forms.Panel();
+            this.keyboardCtrlInfoPanel = new System.Windows.Forms.Panel();
             this.keyboardCtrlInfoBrokeTestLbl = new System.Windows.Forms.Label();
             this.pictureKeyU = new System.Windows.Forms.PictureBox();
             this.keyboardCtrlInfoNextQuestionLbl = new System.Windows.Forms.Label();
@@ -66,7 +66,7 @@ namespace EvneLio.eTests.OfflineTest
             this.keyboardCtrlInfoHeaderLbl = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.axShockwaveFlash1)).BeginInit();
             this.timerPanel.SuspendLayout();
-            this.keyboradCtrlInfoPanel.SuspendLayout();
+            this.keyboardCtrlInfoPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureKeyU)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureKeyRightArrow)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureKeyLeftArrow)).BeginInit();
@@ -299,25 +299,25 @@ namespace EvneLio.eTests.OfflineTest
             this.testTimer.Enabled = true;
             this.testTimer.Tick += new System.EventHandler(this.testTimer_Tick);
             // 
-            // keyboradCtrlInfoPanel
+            // keyboardCtrlInfoPanel
             // 
-            this.keyboradCtrlInfoPanel.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.keyboradCtrlInfoPanel.Controls.Add(this.keyboardCtrlInfoBrokeTestLbl);
-            this.keyboradCtrlInfoPanel.Controls.Add(this.pictureKeyU);
-            this.keyboradCtrlInfoPanel.Controls.Add(this.keyboardCtrlInfoNextQuestionLbl);
-            this.keyboradCtrlInfoPanel.Controls.Add(this.pictureKeyRightArrow);
-            this.keyboradCtrlInfoPanel.Controls.Add(this.keyboardCtrlInfoPreviousQuestionLbl);
-            this.keyboradCtrlInfoPanel.Controls.Add(this.pictureKeyLeftArrow);
-            this.keyboradCtrlInfoPanel.Controls.Add(this.keyboardCtrlInfoAnswerChooseLbl);
-            this.keyboradCtrlInfoPanel.Controls.Add(this.pictureKeyD);
-            this.keyboradCtrlInfoPanel.Controls.Add(this.pictureKeyC);
-            this.keyboradCtrlInfoPanel.Controls.Add(this.pictureKeyB);
-            this.keyboradCtrlInfoPanel.Controls.Add(this.pictureKeyA);
-            this.keyboradCtrlInfoPanel.Controls.Add(this.keyboardCtrlInfoHeaderLbl);
-            this.keyboradCtrlInfoPanel.Location = new System.Drawing.Point(12, 32);
-            this.keyboradCtrlInfoPanel.Name = "keyboradCtrlInfoPanel";
-            this.keyboradCtrlInfoPanel.Size = new System.Drawing.Size(237, 151);
-            this.keyboradCtrlInfoPanel.TabIndex = 25;
+            this.keyboardCtrlInfoPanel.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.keyboardCtrlInfoPanel.Controls.Add(this.keyboardCtrlInfoBrokeTestLbl);
+            this.keyboardCtrlInfoPanel.Controls.Add(this.pictureKeyU);
+            this.keyboardCtrlInfoPanel.Controls.Add(this.keyboardCtrlInfoNextQuestionLbl);
+            this.keyboardCtrlInfoPanel.Controls.Add(this.pictureKeyRightArrow);
+            this.keyboardCtrlInfoPanel.Controls.Add(this.keyboardCtrlInfoPreviousQuestionLbl);
+            this.keyboardCtrlInfoPanel.Controls.Add(this.pictureKeyLeftArrow);
+            this.keyboardCtrlInfoPanel.Controls.Add(this.keyboardCtrlInfoAnswerChooseLbl);
+            this.keyboardCtrlInfoPanel.Controls.Add(this.pictureKeyD);
+            this.keyboardCtrlInfoPanel.Controls.Add(this.pictureKeyC);
+            this.keyboardCtrlInfoPanel.Controls.Add(this.pictureKeyB);
+            this.keyboardCtrlInfoPanel.Controls.Add(this.pictureKeyA);
+            this.keyboardCtrlInfoPanel.Controls.Add(this.keyboardCtrlInfoHeaderLbl);
+            this.keyboardCtrlInfoPanel.Location = new System.Drawing.Point(12, 32);
+            this.keyboardCtrlInfoPanel.Name = "keyboardCtrlInfoPanel";
+            this.keyboardCtrlInfoPanel.Size = new System.Drawing.Size(237, 151);
+            this.keyboardCtrlInfoPanel.TabIndex = 25;
             // 
             // keyboardCtrlInfoBrokeTestLbl
             // 
@@ -448,7 +448,7 @@ namespace EvneLio.eTests.OfflineTest
             this.BackgroundImage = global::cyveLix.Properties.Resources.subForm;
             this.ClientSize = new System.Drawing.Size(957, 725);
             this.Controls.Add(this.questionTextLbl);
-            this.Controls.Add(this.keyboradCtrlInfoPanel);
+            this.Controls.Add(this.keyboardCtrlInfoPanel);
             this.Controls.Add(this.timerPanel);
             this.Controls.Add(this.axShockwaveFlash1);
             this.Controls.Add(this.previousQuestionLinkLabel);
@@ -473,8 +473,8 @@ namespace EvneLio.eTests.OfflineTest
             ((System.ComponentModel.ISupportInitialize)(this.axShockwaveFlash1)).EndInit();
             this.timerPanel.ResumeLayout(false);
             this.timerPanel.PerformLayout();
-            this.keyboradCtrlInfoPanel.ResumeLayout(false);
-            this.keyboradCtrlInfoPanel.PerformLayout();
+            this.keyboardCtrlInfoPanel.ResumeLayout(false);
+            this.keyboardCtrlInfoPanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureKeyU)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureKeyRightArrow)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureKeyLeftArrow)).EndInit();
@@ -510,7 +510,7 @@ namespace EvneLio.eTests.OfflineTest
         private System.Windows.Forms.Panel timerOrangePanel;
         private System.Windows.Forms.ProgressBar timerProgressBar;
         private System.Windows.Forms.Timer testTimer;
-        private System.Windows.Forms.Panel keyboradCtrlInfoPanel;
+        private System.Windows.Forms.Panel keyboardCtrlInfoPanel;
         private System.Windows.Forms.PictureBox pictureKeyA;
         private System.Windows.Forms.Label keyboardCtrlInfoHeaderLbl;
         private System.Windows.Forms.PictureBox pictureKeyB;
