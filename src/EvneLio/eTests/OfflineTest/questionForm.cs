@@ -16,7 +16,7 @@ namespace EvneLio.eTests.OfflineTest
     {
         #region Private variable
         private mainForm mMFRef;
-        private List<EvneLio.eTests.OfflineTest.TestQuestion> questionTestList;
+        private List<TestQuestion> questionTestList;
 
         /// <summary>
         /// The value stays -1 until the first question is shown.
@@ -36,7 +36,7 @@ namespace EvneLio.eTests.OfflineTest
 
         private bool testTimeExpired;
 
-        List<EvneLio.eTests.OfflineTest.TestQuestion.TestQuestionAnswerResult> questionAnswerResultList = new List<EvneLio.eTests.OfflineTest.TestQuestion.TestQuestionAnswerResult>();
+        List<TestQuestion.TestQuestionAnswerResult> questionAnswerResultList = new List<TestQuestion.TestQuestionAnswerResult>();
 
         ResourceManager rm = new ResourceManager("cyveLix.locales", Assembly.GetExecutingAssembly());
         #endregion
@@ -49,7 +49,7 @@ namespace EvneLio.eTests.OfflineTest
             set { mMFRef = value; }
         }
 
-        public List<EvneLio.eTests.OfflineTest.TestQuestion> QuestionTestList
+        public List<TestQuestion> QuestionTestList
         {
 
             get
@@ -113,7 +113,7 @@ namespace EvneLio.eTests.OfflineTest
                 {
                     LinkLabel questLink = new LinkLabel();
                     questLink.Text = (i + 1).ToString();
-                    Font qFont = new Font("Verdana", (float)6.1, FontStyle.Regular);
+                    Font qFont = new Font("Verdana", 6.1F, FontStyle.Regular);
                     questLink.Font = qFont;
                     // Text holds the 1-based question number and Name holds the question id.
                     // testQuestionlink_LinkClicked parses both back with Convert.ToInt32, so
@@ -138,7 +138,7 @@ namespace EvneLio.eTests.OfflineTest
                 }
                 currentQuestionId = questionTestList[0].id;
                 ShowQuestion(currentQuestion, currentQuestionId);
-                nextQuestionLinkLabel.Visible = (currentQuestion < this.questionCount ? true : false);
+                nextQuestionLinkLabel.Visible = (currentQuestion < this.questionCount);
             }
         }
 
@@ -199,11 +199,11 @@ namespace EvneLio.eTests.OfflineTest
                 {
                     foreach (Control btnCtrl in ctrl.Controls)
                     {
-                        if (btnCtrl.GetType() == typeof(System.Windows.Forms.Button))
+                        if (btnCtrl.GetType() == typeof(Button))
                         {
                             if (aCount == buttonNumber)
                             {
-                                btnAnswer_Click((Button)btnCtrl, null);
+                                btnAnswer_Click(btnCtrl, null);
                                 return;
                             }
                             aCount++;
@@ -223,8 +223,8 @@ namespace EvneLio.eTests.OfflineTest
             currentQuestionId = Convert.ToInt32(((LinkLabel)sender).Name);
             ShowQuestion(currentQuestion, currentQuestionId);
             //show or hide nextQuestionLinkLabel
-            this.nextQuestionLinkLabel.Visible = (currentQuestion < this.questionCount ? true : false);
-            this.previousQuestionLinkLabel.Visible = (currentQuestion > 1 ? true : false);
+            this.nextQuestionLinkLabel.Visible = (currentQuestion < this.questionCount);
+            this.previousQuestionLinkLabel.Visible = (currentQuestion > 1);
 
             CheckButtonStateAfterQuestionChange();
         }
@@ -237,7 +237,7 @@ namespace EvneLio.eTests.OfflineTest
         /// </summary>
         private void ShowQuestion(int currentQuestion, int questionId)
         {
-            foreach (EvneLio.eTests.OfflineTest.TestQuestion testQ in QuestionTestList)
+            foreach (TestQuestion testQ in QuestionTestList)
             {
                 if (testQ.id == questionId)
                 {
@@ -252,7 +252,7 @@ namespace EvneLio.eTests.OfflineTest
                     // line receives the number and the points. The resource strings must contain
                     // matching format placeholders.
                     this.questionHeaderLbl.Text = string.Format(rm.GetString("questionNumberHeaderText"), currentQuestion, this.questionCount);
-                    this.questionBottomLbl.Text = string.Format(rm.GetString("questionNumberText"), currentQuestion, testQ.points.ToString());
+                    this.questionBottomLbl.Text = string.Format(rm.GetString("questionNumberText"), currentQuestion, testQ.points);
 
                     if (testQ.questionImageFilename.Length > 0)
                     {
@@ -286,9 +286,9 @@ namespace EvneLio.eTests.OfflineTest
                                 this.axShockwaveFlash1.Visible = true;
                                 this.axShockwaveFlash1.IsAccessible = true;
                                 this.axShockwaveFlash1.BackgroundColor = 0;
-                                string FlashMoviePath = Application.StartupPath + "\\" + ConfigurationManager.AppSettings["ImageFilePath"] + testQ.questionImageFilename;
-                                this.axShockwaveFlash1.Movie = FlashMoviePath;
-                                this.axShockwaveFlash1.LoadMovie(0, FlashMoviePath);
+                                string flashMoviePath = Application.StartupPath + "\\" + ConfigurationManager.AppSettings["ImageFilePath"] + testQ.questionImageFilename;
+                                this.axShockwaveFlash1.Movie = flashMoviePath;
+                                this.axShockwaveFlash1.LoadMovie(0, flashMoviePath);
                                 this.axShockwaveFlash1.Play();
                                 this.axShockwaveFlash1.BringToFront();
                             }
@@ -306,10 +306,10 @@ namespace EvneLio.eTests.OfflineTest
                     int q = 0;
                     if (testQ.TestQuestionAnswerList != null)
                     {
-                        foreach (EvneLio.eTests.OfflineTest.TestQuestion.TestQuestionAnswer testQA in testQ.TestQuestionAnswerList)
+                        foreach (TestQuestion.TestQuestionAnswer testQA in testQ.TestQuestionAnswerList)
                         {
                             Label answerLabel = new Label();
-                            Font aFont = new Font("Verdana", (float)8, FontStyle.Regular);
+                            Font aFont = new Font("Verdana", 8F, FontStyle.Regular);
                             answerLabel.Font = aFont;
                             answerLabel.Text = testQA.answerText;
                             answerLabel.Width = 500;
@@ -327,7 +327,6 @@ namespace EvneLio.eTests.OfflineTest
                             answerPanel.Controls.Add(answerLabel);
                             answerPanel.Dock = DockStyle.Bottom;
 
-                            string answerKeyChoose = string.Empty;
                             Image btnEmpty = null;
                             Image btnChecked = null;
                             switch (q + 1)
@@ -406,7 +405,7 @@ namespace EvneLio.eTests.OfflineTest
                                     }
 
                                     Label answerImageLetterLbl = new Label();
-                                    Font alFont = new Font("Verdana", (float)10, FontStyle.Bold);
+                                    Font alFont = new Font("Verdana", 10F, FontStyle.Bold);
                                     answerImageLetterLbl.Font = alFont;
                                     answerImageLetterLbl.Width = 24;
                                     answerImageLetterLbl.ForeColor = System.Drawing.Color.Black;
@@ -432,7 +431,7 @@ namespace EvneLio.eTests.OfflineTest
                                 else if (q == testQ.TestQuestionAnswerList.Count - 1)
                                 {
                                     Label noImageFound = new Label();
-                                    Font niFFont = new Font("Verdana", (float)24, FontStyle.Bold);
+                                    Font niFFont = new Font("Verdana", 24F, FontStyle.Bold);
                                     noImageFound.Font = niFFont;
                                     noImageFound.AutoSize = true;
                                     noImageFound.ForeColor = System.Drawing.Color.Silver;
@@ -440,7 +439,7 @@ namespace EvneLio.eTests.OfflineTest
                                     Point location = new Point((padding.X / 2), questionImagePanel.Location.Y / 2);
                                     noImageFound.Location = location;
                                     noImageFound.TextAlign = ContentAlignment.MiddleCenter;
-                                    noImageFound.Text = rm.GetString("noPictureText").ToString();
+                                    noImageFound.Text = rm.GetString("noPictureText");
                                     this.questionImagePanel.Controls.Add(noImageFound);
                                     this.questionImagePanel.Visible = true;
                                     this.questionImagePanel.BringToFront();
@@ -486,7 +485,7 @@ namespace EvneLio.eTests.OfflineTest
 
             bool findAlreadyAnswer = false;
             int findAlreadyAnswerIndex = -1;
-            EvneLio.eTests.OfflineTest.TestQuestion.TestQuestionAnswerResult answerResult = new EvneLio.eTests.OfflineTest.TestQuestion.TestQuestionAnswerResult();
+            TestQuestion.TestQuestionAnswerResult answerResult = new TestQuestion.TestQuestionAnswerResult();
             answerResult.questionId = currentQuestionId;
             answerResult.questionNumber = currentQuestion;
             answerResult.questionAnswerNumber = a;
@@ -495,7 +494,7 @@ namespace EvneLio.eTests.OfflineTest
             // the list, the entry is removed and the empty image is shown. Otherwise a new entry
             // is added. Other answers of the same question are left as they are, so several can be
             // recorded at once.
-            foreach (EvneLio.eTests.OfflineTest.TestQuestion.TestQuestionAnswerResult answerResultFind in this.questionAnswerResultList)
+            foreach (TestQuestion.TestQuestionAnswerResult answerResultFind in this.questionAnswerResultList)
             {
                 if (answerResultFind.questionId == currentQuestionId && answerResultFind.questionAnswerNumber == a)
                 {
@@ -581,8 +580,8 @@ namespace EvneLio.eTests.OfflineTest
         private void previousQuestionLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             int previousQuestion = currentQuestion - 1;
-            previousQuestionLinkLabel.Visible = (previousQuestion > 1 ? true : false);
-            nextQuestionLinkLabel.Visible = (previousQuestion < this.questionCount ? true : false);
+            previousQuestionLinkLabel.Visible = (previousQuestion > 1);
+            nextQuestionLinkLabel.Visible = (previousQuestion < this.questionCount);
             int curQNumber = 1;
             foreach (Control ctrl in this.questionListPanel.Controls)
             {
@@ -590,7 +589,7 @@ namespace EvneLio.eTests.OfflineTest
                 {
                     if (curQNumber == previousQuestion)
                     {
-                        this.testQuestionlink_LinkClicked((LinkLabel)ctrl, null);
+                        this.testQuestionlink_LinkClicked(ctrl, null);
                         break;
                     }
                     curQNumber++;
@@ -607,8 +606,8 @@ namespace EvneLio.eTests.OfflineTest
         private void nextQuestionLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             int nextQuestion = currentQuestion + 1;
-            this.nextQuestionLinkLabel.Visible = (nextQuestion < this.questionCount ? true : false);
-            this.previousQuestionLinkLabel.Visible = (nextQuestion > 1 ? true : false);
+            this.nextQuestionLinkLabel.Visible = (nextQuestion < this.questionCount);
+            this.previousQuestionLinkLabel.Visible = (nextQuestion > 1);
             int curQNumber = 1;
             foreach (Control ctrl in this.questionListPanel.Controls)
             {
@@ -616,7 +615,7 @@ namespace EvneLio.eTests.OfflineTest
                 {
                     if (curQNumber == nextQuestion)
                     {
-                        this.testQuestionlink_LinkClicked((LinkLabel)ctrl, null);
+                        this.testQuestionlink_LinkClicked(ctrl, null);
                         break;
                     }
                     curQNumber++;
@@ -632,7 +631,7 @@ namespace EvneLio.eTests.OfflineTest
         /// </summary>
         private void CheckButtonStateAfterQuestionChange()
         {
-            foreach (EvneLio.eTests.OfflineTest.TestQuestion.TestQuestionAnswerResult aR in this.questionAnswerResultList)
+            foreach (TestQuestion.TestQuestionAnswerResult aR in this.questionAnswerResultList)
             {
                 if (aR.questionId == currentQuestionId)
                 {
@@ -678,22 +677,18 @@ namespace EvneLio.eTests.OfflineTest
 
         private void testTimer_Tick(object sender, EventArgs e)
         {
-            TimeSpan workTime;
-            int WorkTimeSeconds;
-
-            workTime = new TimeSpan();
-            workTime = DateTime.Now - dtmTestStarted;
+            TimeSpan workTime = DateTime.Now - dtmTestStarted;
 
             // Elapsed time is measured from dtmTestStarted rather than by counting ticks, so late
             // or skipped ticks do not stretch the exam.
-            WorkTimeSeconds = Convert.ToInt32(workTime.TotalSeconds);
+            int workTimeSeconds = Convert.ToInt32(workTime.TotalSeconds);
 
             // Elapsed time and the limit are both in whole seconds, since the constructor sets
             // Maximum to testTime * 60. For example, testTime 30 gives Maximum 1800, so the test
             // ends on the first tick at or after 1800 elapsed seconds.
-            if (WorkTimeSeconds < timerProgressBar.Maximum)
+            if (workTimeSeconds < timerProgressBar.Maximum)
             {
-                timerProgressBar.Value = Convert.ToInt32(workTime.TotalSeconds);
+                timerProgressBar.Value = workTimeSeconds;
             }
             else
             {
